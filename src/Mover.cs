@@ -3,6 +3,9 @@ using System;
 [Serializable]
 public partial class Mover : UnityEngine.MonoBehaviour
 {
+    public float MAX_X, MIN_X, X_Increment;
+    public bool Dir_Right;
+
     public Mover()
     {
         MAX_X = 5;
