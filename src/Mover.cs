@@ -24,17 +24,15 @@ public partial class Mover : UnityEngine.MonoBehaviour
         if (Dir_Right)
         {
             // Step is per frame, not scaled by Time.deltaTime, so speed depends on frame rate.
-            float newX = transform.position.x + X_Increment;
             UnityEngine.Vector3 position = transform.position;
             // Vector3 is a struct; the copy must be written back to transform.position.
-            position.x = newX;
+            position.x += X_Increment;
             transform.position = position;
         }
         else
         {
-            float newX = transform.position.x - X_Increment;
             UnityEngine.Vector3 position = transform.position;
-            position.x = newX;
+            position.x -= X_Increment;
             transform.position = position;
         }
 
